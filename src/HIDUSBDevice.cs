@@ -38,10 +38,7 @@ namespace ShockWave3PC
         {
             // The stream is opened on first use and kept open for later commands.
             if (m_Stream == null && (m_Device == null || !m_Device.TryOpen(out m_Stream)))
-            {
-                m_Stream = null;
                 return -1;
-            }
 
             byte[] report = new byte[REPORT_LENGTH];
             report[1] = commandID;
