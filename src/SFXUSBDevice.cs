@@ -48,11 +48,7 @@ namespace ShockWave3PC
 
         public String FirmwareVersion { get { return GetFirmwareVersion(); } }
 
-        /// <summary>
-        /// A null file name, as when the board or selection file is missing, also counts as present
-        /// here.
-        /// </summary>
-        public bool HaveSystemSoundsReference { get { return m_CurrentSystemSoundsFileName != ""; } }
+        public bool HaveSystemSoundsReference { get { return !String.IsNullOrEmpty(m_CurrentSystemSoundsFileName); } }
 
         public String DriveLetter { get { GetSDCardDriveLetter(); return m_DriveLetter; } }
 
@@ -63,7 +59,7 @@ namespace ShockWave3PC
 
         public String CurrentSystemSoundsFileName { get { return m_CurrentSystemSoundsFileName; } set { m_CurrentSystemSoundsFileName = value; } }
 
-        public bool HaveSystemSounds { get { return m_CurrentSystemSoundsFileName != ""; } }
+        public bool HaveSystemSounds { get { return !String.IsNullOrEmpty(m_CurrentSystemSoundsFileName); } }
 
         public bool MicroSDCardHasSFX8FileName { get { return m_SFX8FileNamePresent; } }
 
@@ -139,16 +135,17 @@ namespace ShockWave3PC
 
             if (File.Exists(ShockWaveAudioFileAndPathName))
             {
-                StreamReader trackFile = new StreamReader(ShockWaveAudioFileAndPathName);
-                m_CurrentShockWaveFolder = trackFile.ReadLine();
-                m_CurrentShockWaveFile = trackFile.ReadLine();
-                // Throws when the file has fewer than two lines, since ReadLine then returns null.
-                m_CurrentShockWaveFile = m_CurrentShockWaveFile.Trim();
-                if (m_CurrentShockWaveFile != "")
-                    m_SFX8FileNamePresent = true;
-                else
-                    m_SFX8FileNamePresent = false;
-                trackFile.Close();
+                using (StreamReader trackFile = new StreamReader(ShockWaveAudioFileAndPathName))
+                {
+                    m_CurrentShockWaveFolder = trackFile.ReadLine();
+                    // A file of fewer than two lines names no SFX8 file.
+                    m_CurrentShockWaveFile = trackFile.ReadLine() ?? "";
+                    m_CurrentShockWaveFile = m_CurrentShockWaveFile.Trim();
+                    if (m_CurrentShockWaveFile != "")
+                        m_SFX8FileNamePresent = true;
+                    else
+                        m_SFX8FileNamePresent = false;
+                }
 
                 // Always use the 44.1khz file because that is the default master sample rate.
                 m_CurrentSystemSoundsFileName = Constants.SYSTEM_SOUNDS44_FILE_NAME;
@@ -241,15 +238,14 @@ namespace ShockWave3PC
 
                 SendCMDAndGetReply(USBCommands.GET_DATA_SIZE_REQUEST, sendData, replyData, replyDataSize, "Retrieving ShockWave data size.");
 
-                // Little-endian bytes 1–4 form a 32-bit value; bytes 5–6 are then added as a
-                // second 16-bit value, not shifted higher.
+                // Little-endian bytes 1–6 form a 48-bit value.
                 dataSize = replyData[1];
                 dataSize += (ulong)(replyData[2] << 8);
                 dataSize += (ulong)(replyData[3] << 16);
                 // The cast comes before the shift so that bit 31 is not sign-extended.
                 dataSize += (ulong)replyData[4] << 24;
-                dataSize += replyData[5];
-                dataSize += (ulong)(replyData[6] << 8);
+                dataSize += (ulong)replyData[5] << 32;
+                dataSize += (ulong)replyData[6] << 40;
                 break;
             default:
                 throw new ArgumentOutOfRangeException("SFXUSBDevice : Invalid Command ID in GetDataSize.");

@@ -48,10 +48,11 @@ namespace HidSharp
         const byte GET_MICROSD_CAPACITY_REQUEST = 117;
         const byte GET_ONBOARD_FLASH_CAPACITY_REQUEST = 118;
 
-        // The simulated board's data sizes; each has no zero byte so that every byte counts.
-        const uint SFX8_FILE_SIZE = 0x0123A5F7;
-        const uint MICROSD_CAPACITY = 0xEC3B1D29;
-        const uint ONBOARD_FLASH_CAPACITY = 0x07F1E2D3;
+        // The simulated board's data sizes, of up to 6 bytes; each has no zero byte so that every
+        // byte counts.
+        const ulong SFX8_FILE_SIZE = 0x0123A5F7;
+        const ulong MICROSD_CAPACITY = 0x01D7EC3B1D29;
+        const ulong ONBOARD_FLASH_CAPACITY = 0x07F1E2D3;
 
         readonly Queue<byte[]> m_Replies = new Queue<byte[]>();
 
@@ -72,7 +73,7 @@ namespace HidSharp
                     reply[3 + i] = (byte)FIRMWARE_VERSION[i];
                 break;
             case GET_DATA_SIZE_REQUEST:
-                uint size = 0;
+                ulong size = 0;
                 if (buffer[2] == GET_SFX8_FILESIZE_REQUEST) size = SFX8_FILE_SIZE;
                 else if (buffer[2] == GET_MICROSD_CAPACITY_REQUEST) size = MICROSD_CAPACITY;
                 else if (buffer[2] == GET_ONBOARD_FLASH_CAPACITY_REQUEST) size = ONBOARD_FLASH_CAPACITY;

@@ -21,9 +21,15 @@ namespace ShockWave3PC.Tests
             SFXUSBDevice device = new SFXUSBDevice();
 
             Assert.Equal(0x0123A5F7UL, device.GetDataSize(USBCommands.GET_SFX8_FILESIZE_REQUEST));
-            Assert.Equal(0xEC3B1D29UL, device.GetDataSize(USBCommands.GET_MICROSD_CAPACITY_REQUEST));
+            Assert.Equal(0x01D7EC3B1D29UL, device.GetDataSize(USBCommands.GET_MICROSD_CAPACITY_REQUEST));
             Assert.Equal(0x07F1E2D3UL, device.GetDataSize(USBCommands.GET_ONBOARD_FLASH_CAPACITY_REQUEST));
             Assert.Throws<ArgumentOutOfRangeException>(() => device.GetDataSize(USBCommands.GET_DATA_SIZE_REQUEST));
+        }
+
+        [Fact]
+        public void NoCardMeansNoSystemSounds()
+        {
+            Assert.False(new SFXUSBDevice().HaveSystemSounds);
         }
 
         [Fact]
