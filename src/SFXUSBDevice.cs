@@ -68,7 +68,7 @@ namespace ShockWave3PC
         /// </summary>
         public String CurrentShockWaveFilePath { get { return m_DriveLetter + ":\\" + m_CurrentShockWaveFolder + "\\" + m_CurrentShockWaveFile; } }
 
-        public String CurrentSystemSoundsFilePath { get { return m_DriveLetter + ":\\System\\" + m_CurrentSystemSoundsFileName; } }
+        public String CurrentSystemSoundsFilePath { get { return m_DriveLetter + ":\\" + Constants.SYSTEM_SOUNDS_FOLDER + "\\" + m_CurrentSystemSoundsFileName; } }
 
         public bool USBPing()
         {
