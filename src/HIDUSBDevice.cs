@@ -16,7 +16,7 @@ namespace ShockWave3PC
         public const int SHOCKWAVE3_VENDOR_ID = 0x04D8;
         public const int SHOCKWAVE3_PRODUCT_ID = 0xF2E3;
 
-        const int REPORT_LENGTH = 65;
+        public const int REPORT_LENGTH = 65;
 
         HidDevice m_Device;
         HidStream m_Stream;

@@ -178,7 +178,7 @@ namespace ShockWave3PC
                 }
                 // Every valid transfer is a full 65-byte HID report; any other count is an error,
                 // with no retry.
-                if (result != 65)
+                if (result != HIDUSBDevice.REPORT_LENGTH)
                 {
                     throw new ApplicationException("SFXUSBDevice : Wrong number of bytes received from HID USB Device");
                 }
